@@ -9,7 +9,281 @@ namespace SmarteScriptAdapter.SpiraTestExecute {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class TestRunRow : global::System.Data.DataRow {
+            
+            private TestRunDataTable tableTestRun;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TestRunRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableTestRun = ((TestRunDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TestRunId {
+                get {
+                    return ((int)(this[this.tableTestRun.TestRunIdColumn]));
+                }
+                set {
+                    this[this.tableTestRun.TestRunIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TestRunTypeId {
+                get {
+                    return ((int)(this[this.tableTestRun.TestRunTypeIdColumn]));
+                }
+                set {
+                    this[this.tableTestRun.TestRunTypeIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int TesterId {
+                get {
+                    return ((int)(this[this.tableTestRun.TesterIdColumn]));
+                }
+                set {
+                    this[this.tableTestRun.TesterIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ExecutionStatusId {
+                get {
+                    return ((int)(this[this.tableTestRun.ExecutionStatusIdColumn]));
+                }
+                set {
+                    this[this.tableTestRun.ExecutionStatusIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Description {
+                get {
+                    try {
+                        return ((string)(this[this.tableTestRun.DescriptionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Description\' in table \'TestRun\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTestRun.DescriptionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ReleaseId {
+                get {
+                    try {
+                        return ((int)(this[this.tableTestRun.ReleaseIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReleaseId\' in table \'TestRun\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTestRun.ReleaseIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int EstimatedDuration {
+                get {
+                    try {
+                        return ((int)(this[this.tableTestRun.EstimatedDurationColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EstimatedDuration\' in table \'TestRun\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTestRun.EstimatedDurationColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ActualDuration {
+                get {
+                    try {
+                        return ((int)(this[this.tableTestRun.ActualDurationColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ActualDuration\' in table \'TestRun\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTestRun.ActualDurationColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime EndDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableTestRun.EndDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EndDate\' in table \'TestRun\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTestRun.EndDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RunnerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableTestRun.RunnerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RunnerName\' in table \'TestRun\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTestRun.RunnerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RunnerTestName {
+                get {
+                    try {
+                        return ((string)(this[this.tableTestRun.RunnerTestNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RunnerTestName\' in table \'TestRun\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTestRun.RunnerTestNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int RunnerAssertCount {
+                get {
+                    try {
+                        return ((int)(this[this.tableTestRun.RunnerAssertCountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RunnerAssertCount\' in table \'TestRun\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTestRun.RunnerAssertCountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RunnerMessage {
+                get {
+                    try {
+                        return ((string)(this[this.tableTestRun.RunnerMessageColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RunnerMessage\' in table \'TestRun\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTestRun.RunnerMessageColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RunnerStackTrace {
+                get {
+                    try {
+                        return ((string)(this[this.tableTestRun.RunnerStackTraceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RunnerStackTrace\' in table \'TestRun\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTestRun.RunnerStackTraceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TestRunTypeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableTestRun.TestRunTypeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TestRunTypeName\' in table \'TestRun\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTestRun.TestRunTypeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TesterName {
+                get {
+                    try {
+                        return ((string)(this[this.tableTestRun.TesterNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TesterName\' in table \'TestRun\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTestRun.TesterNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ExecutionStatusName {
+                get {
+                    try {
+                        return ((string)(this[this.tableTestRun.ExecutionStatusNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ExecutionStatusName\' in table \'TestRun\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTestRun.ExecutionStatusNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ReleaseName {
+                get {
+                    try {
+                        return ((string)(this[this.tableTestRun.ReleaseNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReleaseName\' in table \'TestRun\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTestRun.ReleaseNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ReleaseVersionNumber {
+                get {
+                    try {
+                        return ((string)(this[this.tableTestRun.ReleaseVersionNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ReleaseVersionNumber\' in table \'TestRun\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTestRun.ReleaseVersionNumberColumn] = value;
+                }
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Text01 {
