@@ -195,6 +195,20 @@ namespace TestRunDataTests {
         }
 
         [Fact]
+        public void XmlSerializerCarriesTheDataSetWithoutItsSchema() {
+            var data = new TestRunData();
+            data.SchemaSerializationMode = SchemaSerializationMode.ExcludeSchema;
+            Sample.AddRun(data, 1, "A");
+            var serializer = new XmlSerializer(typeof(TestRunData));
+            var text = new StringWriter();
+            serializer.Serialize(text, data);
+
+            var back = (TestRunData)serializer.Deserialize(new StringReader(text.ToString()));
+            Assert.Equal("A incident", back.TestRun[0].GetTestRunStepRows()[1].GetLinkedIncidentRows()[0].Name);
+            Assert.Same(back.TestRun[0], back.User[0].TestRunRow);
+        }
+
+        [Fact]
         public void XmlSerializerCarriesATableOnItsOwn() {
             var table = new TestRunData.LinkedIncidentDataTable();
             var row = table.NewLinkedIncidentRow();
